@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace ScriptEngine
+{
+	/// <summary>
+	/// Takes a single ArticleAlarm from the engine.
+	/// </summary>
+	public delegate void AlarmHandler(ArticleAlarm alarm);
+}

@@ -1,0 +1,10 @@
+namespace ScriptEngine {
+  /// <summary>
+  /// Adds no members; only supplies a distinct type.
+  /// </summary>
+  public class DoubtConfig : Config {
+    public DoubtConfig ()
+    {
+    }
+  }
+}

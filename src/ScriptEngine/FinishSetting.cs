@@ -1,0 +1,10 @@
+namespace ScriptEngine {
+
+/// <summary>
+/// Holds where play goes after a game finishes.
+/// </summary>
+public class FinishSetting {
+    public FinishDestination Destination;
+}
+
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace ScriptEngine
+{
+	/// <summary>
+	/// Ready to show history handler.
+	/// </summary>
+	public delegate void ReadyToShowHistoryHandler(string json);
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace ScriptEngine
+{
+	public delegate void SelectChoiceHandler(int index);
+}
