@@ -7,4 +7,8 @@ namespace ScriptEngine
 	/// choices.
 	/// </summary>
 	public delegate void ShowSelectorHandler(ArticleSelector selector, SelectChoiceHandler callback);
+
+	public class ArticleSelector : Article
+	{
+	}
 }

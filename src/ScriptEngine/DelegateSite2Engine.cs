@@ -30,7 +30,7 @@ namespace ScriptEngine
 		/// <summary>
 		/// テキスト送り状態のコールバック.
 		/// </summary>
-		void OnReceiveTextProgress(TextProgress speed);
+		void OnReceiveTextProgress(TextSpeed speed);
 
 		/// <summary>
 		/// Carries a script name, sheet number and label, the same signature as

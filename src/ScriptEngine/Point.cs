@@ -27,7 +27,7 @@ namespace ScriptEngine
             List<object> ret = new List<object>();
             if (ps != null && ps.Length > 0){
                 foreach (ScriptEngine.Point p in ps){
-                    ret.Add(new List<float>() { p.x, p.y, p.z, p.t });
+                    ret.Add(new List<object>() { p.x, p.y, p.z, p.t });
                 }
             }
             return ret;

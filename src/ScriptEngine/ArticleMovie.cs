@@ -1,0 +1,4 @@
+namespace ScriptEngine {
+  public class ArticleMovie : Article {
+  }
+}

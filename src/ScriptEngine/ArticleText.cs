@@ -1,0 +1,4 @@
+namespace ScriptEngine {
+  public class ArticleText : Article {
+  }
+}

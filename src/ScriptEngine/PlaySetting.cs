@@ -1,0 +1,9 @@
+namespace ScriptEngine {
+
+/// <summary>
+/// Holds how a story is played.
+/// </summary>
+public class PlaySetting {
+}
+
+}
