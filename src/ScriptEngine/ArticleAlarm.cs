@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace ScriptEngine {
   public class ArticleAlarm : Article {
     const string CLASS_NAME = "alarm";
-    const string SERVICEE_KEY = "service";
+    const string SERVICE_KEY = "service";
     const string URI_KEY = "uri";
 
     static ArticleAlarm _Instance;
@@ -47,7 +47,7 @@ namespace ScriptEngine {
       // alias it.
       ArticleAlarm o = new ArticleAlarm ();
 
-      o.Service = Unit.StringParse (d, SERVICEE_KEY);
+      o.Service = Unit.StringParse (d, SERVICE_KEY);
       o.Uri = Unit.StringParse (d, URI_KEY);
 
       return o;
@@ -65,7 +65,7 @@ namespace ScriptEngine {
     {
       return new Dictionary<string, object> () {
         { ARTICLE_KEY, CLASS_NAME },
-        { SERVICEE_KEY, Service },
+        { SERVICE_KEY, Service },
         { URI_KEY, Uri }
       };
     }
