@@ -25,7 +25,7 @@ namespace ScriptEngine
         public float WidthScale { get; set; }
         public float HeightScale { get; set; }
 
-        public override ScriptEngine.Act Parse(Dictionary<string, object> d)
+        public override Act Parse(Dictionary<string, object> d)
         {
             if (!d.ContainsKey(ACT_KEY) || d[ACT_KEY].ToString() != CLASS_NAME)
             {

@@ -52,7 +52,7 @@ namespace ScriptEngine
                 return ActSwap._Instance;
             }
         }
-        public override ScriptEngine.Act Parse(Dictionary<string, object> d)
+        public override Act Parse(Dictionary<string, object> d)
         {
             // Returns null when the hash belongs to another act type, so callers can try each
             // Instance in turn.

@@ -54,7 +54,7 @@ namespace ScriptEngine
                 return ActTextColor._Instance;
             }
         }
-        public override ScriptEngine.Act Parse(Dictionary<string, object> d)
+        public override Act Parse(Dictionary<string, object> d)
         {
             if (!d.ContainsKey(ACT_KEY) || d[ACT_KEY].ToString() != CLASS_NAME)
             {

@@ -6,7 +6,7 @@ namespace ScriptEngine
     public class NReadyDialog : MonoBehaviour {
         private static NReadyDialog _Instance = null;
 
-        public UnityEngine.GameObject NguiObject;
+        public GameObject NguiObject;
         public UI2DSprite SpriteBooks;
         public Sprite[] Books;
         public static NReadyDialog Singleton() {

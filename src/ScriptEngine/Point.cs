@@ -22,18 +22,18 @@ namespace ScriptEngine
         /// Each point is stored as a four-float list in x, y, z, t order, the order Parse reads
         /// back. A null or empty array gives an empty list.
         /// </summary>
-        public static List<object> ToHash(ScriptEngine.Point[] ps)
+        public static List<object> ToHash(Point[] ps)
         {
             List<object> ret = new List<object>();
             if (ps != null && ps.Length > 0){
-                foreach (ScriptEngine.Point p in ps){
+                foreach (Point p in ps){
                     ret.Add(new List<object>() { p.x, p.y, p.z, p.t });
                 }
             }
             return ret;
         }
 
-        public static ScriptEngine.Point[] Parse(System.Collections.Generic.Dictionary<string, System.Object> hash, string key)
+        public static Point[] Parse(Dictionary<string, object> hash, string key)
         {
             if (!hash.ContainsKey(key)){
                 return null;
@@ -50,7 +50,7 @@ namespace ScriptEngine
                 return null;
             }
             
-            ScriptEngine.Point[] points = new ScriptEngine.Point[ps.Count];
+            Point[] points = new Point[ps.Count];
             for (int i = 0; i < ps.Count; i++){
                 // Entries that are not lists or have fewer than three values are skipped, leaving
                 // that slot as the default point of all zeros, so the result keeps the stored
@@ -80,11 +80,11 @@ namespace ScriptEngine
             return new Vector3(this.x, this.y, this.z);
         }
 
-        public static List<Vector3> ToVector3s(ScriptEngine.Point[] points)
+        public static List<Vector3> ToVector3s(Point[] points)
         {
             List<Vector3> ret = new List<Vector3>();
             // Throws on a null array, unlike ToHash.
-            foreach (ScriptEngine.Point p in points)
+            foreach (Point p in points)
             {
                 ret.Add(p.ToVector3());
             }
@@ -96,10 +96,10 @@ namespace ScriptEngine
             return new Vector4( this.x, this.y, this.z, this.t);
         }
 
-        public static List<Vector4> ToVector4s(ScriptEngine.Point[] points)
+        public static List<Vector4> ToVector4s(Point[] points)
         {
             List<Vector4> ret = new List<Vector4>();
-            foreach (ScriptEngine.Point p in points)
+            foreach (Point p in points)
             {
                 ret.Add(p.ToVector4());
             }
