@@ -69,11 +69,6 @@ public enum VLCgiParams{
 	/// </summary>
 	season00					    = 57,
 	season01					    = 58,
-	/// <summary>
-	/// The lead entries come in triples of image path, URL and text for slots 1 to 8, and each
-	/// slot's three values sit next to each other. For example, slot 3 covers 73 to 75, which is 67
-	/// + 3 × (3 − 1).
-	/// </summary>
 	season02					    = 59,
 	season03					    = 60,
 	season04					    = 61,
@@ -82,6 +77,11 @@ public enum VLCgiParams{
 	notice_popup_id				= 64,
 	display_interval			= 65,
 	template_file_number		= 66,
+	/// <summary>
+	/// The lead entries come in triples of image path, URL and text for slots 1 to 8, and each
+	/// slot's three values sit next to each other. For example, slot 3 covers 73 to 75, which is 67
+	/// + 3 × (3 − 1).
+	/// </summary>
 	lead_img_path_1				= 67,
 	lead_url_1					  = 68,
 	lead_txt_1					  = 69,
@@ -210,10 +210,6 @@ public enum VLCgiParams{
 	point_buy_button_file_name	= 188,
 	point_image_file_name		= 189,
 	price						      = 190,
-	/// <summary>
-	/// The indentation here differs from the lines around it, but the value still follows 198 in
-	/// sequence.
-	/// </summary>
 	u_all_point					  = 191,
 	point						      = 192,
 	needs_point					  = 193,
@@ -222,6 +218,10 @@ public enum VLCgiParams{
 	use_history					  = 196,
 	agreement_flag				= 197,
 	dl_file_flag				  = 198,
+	/// <summary>
+	/// The indentation here differs from the lines around it, but the value still follows 198 in
+	/// sequence.
+	/// </summary>
   first_download_flag   = 199,
 	dl_time						    = 200,
 	connection_type				= 201,
